@@ -55,7 +55,7 @@ namespace Android.Runtime {
 
 		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, params JValue[] args)
 		{
-			return NewHandle (names [(int) jclass]);
+			return NewHandle (GetClassNameFromInstance (jclass));
 		}
 
 		public static IntPtr StartCreateInstance (Type type, string signature, params JValue[] args)
